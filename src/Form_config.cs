@@ -1037,10 +1037,10 @@ namespace GhostControllerW_converter {
 				//
 				// 1ﾌﾟﾚｲﾔｰ
 				//
-				sw.WriteLine(kc.ConvertToString("1P"));
+				sw.WriteLine("1P");
 
 				// ﾌﾟﾚｲﾔｰ1の有効無効
-				sw.WriteLine(kc.ConvertToString(temp_input_enable_1P.ToString()));
+				sw.WriteLine(temp_input_enable_1P.ToString());
 
 				// 各記号のｷｰとﾎﾞﾀﾝ
 				for(int i=0; i<KEYNUM_ALL_INPUTS_OF_CLACON; i++) {
@@ -1060,10 +1060,10 @@ namespace GhostControllerW_converter {
 				//
 				// 2ﾌﾟﾚｲﾔｰ
 				//
-				sw.WriteLine(kc.ConvertToString("2P"));
+				sw.WriteLine("2P");
 
 				// ﾌﾟﾚｲﾔｰ2の有効無効
-				sw.WriteLine(kc.ConvertToString(temp_input_enable_2P.ToString()));
+				sw.WriteLine(temp_input_enable_2P.ToString());
 
 				// 各記号のｷｰとﾎﾞﾀﾝ
 				for(int i=0; i<KEYNUM_ALL_INPUTS_OF_CLACON; i++) {
