@@ -21,23 +21,23 @@ namespace Tao.Platform.Windows {
 			return 16;
 		}
 
-		public static int joyGetPos(int uJoyID, ref JOYINFO pji) {
+		public static int joyGetPos(int joy_id, ref JOYINFO joy_info) {
 			string state_filename = Environment.GetEnvironmentVariable("JOYSTICK_STATE_FILE");
 			if(string.IsNullOrEmpty(state_filename) || !File.Exists(state_filename)) {
 				return JOYERR_UNPLUGGED;
 			}
 			string[] lines = File.ReadAllLines(state_filename);
-			if(uJoyID >= lines.Length) {
+			if(joy_id >= lines.Length) {
 				return JOYERR_UNPLUGGED;
 			}
-			string[] values = lines[uJoyID].Split(new char[] {' ', '\t'}, StringSplitOptions.RemoveEmptyEntries);
+			string[] values = lines[joy_id].Split(new char[] {' ', '\t'}, StringSplitOptions.RemoveEmptyEntries);
 			if(values.Length < 4) {
 				return JOYERR_UNPLUGGED;
 			}
-			pji.wButtons = int.Parse(values[0]);
-			pji.wXpos = int.Parse(values[1]);
-			pji.wYpos = int.Parse(values[2]);
-			pji.wZpos = int.Parse(values[3]);
+			joy_info.wButtons = int.Parse(values[0]);
+			joy_info.wXpos = int.Parse(values[1]);
+			joy_info.wYpos = int.Parse(values[2]);
+			joy_info.wZpos = int.Parse(values[3]);
 			return JOYERR_NOERROR;
 		}
 	}
