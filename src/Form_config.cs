@@ -1250,6 +1250,9 @@ namespace GhostControllerW_converter {
 			if(disposing && (components != null)) {
 				components.Dispose();
 			}
+			if(disposing) {
+				timer_read_joypad_form.Dispose();	// ﾀｲﾏｰ停止
+			}
 			base.Dispose(disposing);
 		}
 

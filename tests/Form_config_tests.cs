@@ -371,5 +371,8 @@ public class Form_config_tests : IDisposable {
 		click("button_config_cancel");
 		Assert.True(form.IsDisposed);
 		Assert.Equal(before, File.ReadAllBytes("config.dat"));
+		// The closed window's pad timer is stopped, so it no longer polls and holds the form.
+		System.Windows.Forms.Timer timer = (System.Windows.Forms.Timer)typeof(Form_config).GetField("timer_read_joypad_form", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		Assert.False(timer.Enabled);
 	}
 }
