@@ -382,7 +382,7 @@ namespace GhostControllerW_converter {
 			}
 
 			// ｼﾞｮｲﾊﾟｯﾄﾞ状態取得
-			if(Tao.Platform.Windows.Winmm.joyGetPos(joy_pad_num, ref joyinfo) == 0) {
+			if(Tao.Platform.Windows.Winmm.joyGetPos(joy_pad_num, ref joyinfo) == Tao.Platform.Windows.Winmm.JOYERR_NOERROR) {
 				// ﾎﾞﾀﾝ取得
 				int joy_button_1 = joyinfo.wButtons & 0x0001;
 				int joy_button_2 = joyinfo.wButtons & 0x0002;
@@ -412,14 +412,12 @@ namespace GhostControllerW_converter {
 				check_and_set_joy_button_input(joy_button_8, ref joy_button_pushed_last[7], KEYWORD_INPUT_JOY_BUTTON8);
 				check_and_set_joy_button_input(joy_button_9, ref joy_button_pushed_last[8], KEYWORD_INPUT_JOY_BUTTON9);
 				check_and_set_joy_button_input(joy_button_10, ref joy_button_pushed_last[9], KEYWORD_INPUT_JOY_BUTTON10);
-				// The index constants here are 10 to 15, the same numbers as slots 10 to 15 of the
-				// pressed-flag array, so buttons 11 to 16 use slots 10 to 15.
-				check_and_set_joy_button_input(joy_button_11, ref joy_button_pushed_last[KEYNUM_BUTTON_DOWN], KEYWORD_INPUT_JOY_BUTTON11);
-				check_and_set_joy_button_input(joy_button_12, ref joy_button_pushed_last[KEYNUM_BUTTON_RIGHT], KEYWORD_INPUT_JOY_BUTTON12);
-				check_and_set_joy_button_input(joy_button_13, ref joy_button_pushed_last[KEYNUM_BUTTON_SELECT], KEYWORD_INPUT_JOY_BUTTON13);
-				check_and_set_joy_button_input(joy_button_14, ref joy_button_pushed_last[KEYNUM_BUTTON_HOME], KEYWORD_INPUT_JOY_BUTTON14);
-				check_and_set_joy_button_input(joy_button_15, ref joy_button_pushed_last[KEYNUM_BUTTON_START], KEYWORD_INPUT_JOY_BUTTON15);
-				check_and_set_joy_button_input(joy_button_16, ref joy_button_pushed_last[KEYNUM_STICK_L_UP], KEYWORD_INPUT_JOY_BUTTON16);
+				check_and_set_joy_button_input(joy_button_11, ref joy_button_pushed_last[10], KEYWORD_INPUT_JOY_BUTTON11);
+				check_and_set_joy_button_input(joy_button_12, ref joy_button_pushed_last[11], KEYWORD_INPUT_JOY_BUTTON12);
+				check_and_set_joy_button_input(joy_button_13, ref joy_button_pushed_last[12], KEYWORD_INPUT_JOY_BUTTON13);
+				check_and_set_joy_button_input(joy_button_14, ref joy_button_pushed_last[13], KEYWORD_INPUT_JOY_BUTTON14);
+				check_and_set_joy_button_input(joy_button_15, ref joy_button_pushed_last[14], KEYWORD_INPUT_JOY_BUTTON15);
+				check_and_set_joy_button_input(joy_button_16, ref joy_button_pushed_last[15], KEYWORD_INPUT_JOY_BUTTON16);
 				
 				// ｽﾃｨｯｸ
 				if(joyinfo.wXpos < JOY_STICK_TRESHOLD_MIN) {
