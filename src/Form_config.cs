@@ -966,7 +966,7 @@ namespace GhostControllerW_converter {
 			}
 
 			// ﾁｪｯｸﾎﾞｯｸｽにも反映させとこ☆(ﾟ∀ﾟﾉｼ))ﾔｯﾎｰｲ
-			if(comboBox_config_player.SelectedIndex == 0) {
+			if(comboBox_config_player.SelectedIndex == COMBOBOX_PLAYERSELECT_1) {
 				if(temp_input_enable_1P == true){
 					checkBox_config_enable.Checked = true;
 				} else {
@@ -981,7 +981,7 @@ namespace GhostControllerW_converter {
 			}
 
 			// ﾘﾊﾞｰｽ設定
-			if(comboBox_config_player.SelectedIndex == 0) {
+			if(comboBox_config_player.SelectedIndex == COMBOBOX_PLAYERSELECT_1) {
 				if(temp_L_stick_X_axis_reverse_enable[0] == true) {
 					checkBox_L_stick_reverse_X.Checked = true;
 				} else {
@@ -1183,7 +1183,7 @@ namespace GhostControllerW_converter {
 
 		// ﾌﾟﾚｲﾔｰの有効無効ﾁｪｯｸﾎﾞｯｸｽ反転ｾｯﾄ
 		private void checkBox_config_enable_CheckedChanged(object sender, EventArgs e) {
-			if(comboBox_config_player.SelectedIndex == 0) {
+			if(comboBox_config_player.SelectedIndex == COMBOBOX_PLAYERSELECT_1) {
 				if(checkBox_config_enable.Checked == true) {
 					temp_input_enable_1P = true;
 				} else {
@@ -1202,7 +1202,7 @@ namespace GhostControllerW_converter {
 		// 左ｽﾃｨｯｸY軸反転ﾁｪｯｸﾎﾞｯｸｽ反転ｾｯﾄ
 		private void checkBox_L_stick_reverse_Y_CheckedChanged(object sender, EventArgs e) {
 			int target_player;
-			if(comboBox_config_player.SelectedIndex == 0) {
+			if(comboBox_config_player.SelectedIndex == COMBOBOX_PLAYERSELECT_1) {
 				target_player = 0;
 			} else {
 				target_player = 1;
@@ -1213,7 +1213,7 @@ namespace GhostControllerW_converter {
 		// 左ｽﾃｨｯｸX軸反転ﾁｪｯｸﾎﾞｯｸｽ反転ｾｯﾄ
 		private void checkBox_L_stick_reverse_X_CheckedChanged(object sender, EventArgs e) {
 			int target_player;
-			if(comboBox_config_player.SelectedIndex == 0) {
+			if(comboBox_config_player.SelectedIndex == COMBOBOX_PLAYERSELECT_1) {
 				target_player = 0;
 			} else {
 				target_player = 1;
@@ -1224,7 +1224,7 @@ namespace GhostControllerW_converter {
 		// 右ｽﾃｨｯｸY軸反転ﾁｪｯｸﾎﾞｯｸｽ反転ｾｯﾄ
 		private void checkBox_R_stick_reverse_Y_CheckedChanged(object sender, EventArgs e) {
 			int target_player;
-			if(comboBox_config_player.SelectedIndex == 0) {
+			if(comboBox_config_player.SelectedIndex == COMBOBOX_PLAYERSELECT_1) {
 				target_player = 0;
 			} else {
 				target_player = 1;
@@ -1235,7 +1235,7 @@ namespace GhostControllerW_converter {
 		// 右ｽﾃｨｯｸX軸反転ﾁｪｯｸﾎﾞｯｸｽ反転ｾｯﾄ
 		private void checkBox_R_stick_reverse_X_CheckedChanged(object sender, EventArgs e) {
 			int target_player;
-			if(comboBox_config_player.SelectedIndex == 0) {
+			if(comboBox_config_player.SelectedIndex == COMBOBOX_PLAYERSELECT_1) {
 				target_player = 0;
 			} else {
 				target_player = 1;
