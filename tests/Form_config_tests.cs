@@ -116,7 +116,6 @@ public class Form_config_tests : IDisposable {
 		File.WriteAllLines("config.dat", lines, Encoding.GetEncoding("Shift_JIS"));
 	}
 
-	// Job 1
 	[Fact]
 	public void Start_without_file_shows_error_and_defaults() {
 		open();
@@ -180,7 +179,6 @@ public class Form_config_tests : IDisposable {
 		Assert.False(check("R_stick_reverse_Y").Checked);
 	}
 
-	// Job 2
 	[Fact]
 	public void Key_press_maps_the_focused_input_and_moves_focus() {
 		open();
@@ -207,7 +205,6 @@ public class Form_config_tests : IDisposable {
 		Assert.True(box("button_A").Focused);
 	}
 
-	// Job 3
 	[Fact]
 	public void Pad_button_and_stick_map_the_focused_input() {
 		open();
@@ -249,7 +246,6 @@ public class Form_config_tests : IDisposable {
 		Assert.True(box("button_Y").Focused);
 	}
 
-	// Job 4
 	[Fact]
 	public void Player_switch_shows_and_edits_the_selected_player() {
 		open();
@@ -268,7 +264,6 @@ public class Form_config_tests : IDisposable {
 		Assert.Equal("Q", lines[78]);
 	}
 
-	// Job 5
 	[Fact]
 	public void Enable_flag_is_kept_per_player() {
 		open();
@@ -284,7 +279,6 @@ public class Form_config_tests : IDisposable {
 		Assert.Equal("False", lines[76]);
 	}
 
-	// Job 6
 	[Fact]
 	public void Reverse_flags_are_kept_per_player_and_axis() {
 		open();
@@ -301,7 +295,6 @@ public class Form_config_tests : IDisposable {
 		Assert.Equal(new[] {"False", "False", "True", "False"}, new ArraySegment<string>(lines, 146, 4));
 	}
 
-	// Job 7
 	[Fact]
 	public void Clear_all_clears_only_the_selected_player() {
 		string[] lines = default_config();
@@ -332,7 +325,6 @@ public class Form_config_tests : IDisposable {
 		Assert.Equal(new ArraySegment<string>(lines, 75, 75), new ArraySegment<string>(saved, 75, 75));
 	}
 
-	// Job 8
 	[Fact]
 	public void Save_writes_what_a_new_window_loads() {
 		open();
@@ -358,7 +350,6 @@ public class Form_config_tests : IDisposable {
 		Assert.False(check("config_enable").Checked);
 	}
 
-	// Job 9
 	[Fact]
 	public void Cancel_closes_and_leaves_the_file_as_it_was() {
 		string[] lines = default_config();
