@@ -18,11 +18,11 @@ namespace GhostControllerW_converter {
 	public class Form_config : Form {
 
 		// ｷｰﾜｰﾄﾞ定義
-		public const string KEYWORD_USE_KEY = "USE_KEY";
 		/// <summary>
 		/// Mode words stored in the file, one per input. Load and save compare these as exact
 		/// strings, so changing one makes older files read as a different mode.
 		/// </summary>
+		public const string KEYWORD_USE_KEY = "USE_KEY";
 		public const string KEYWORD_USE_JOY_BUTTON = "USE_JOY_BUTTON";
 		public const string KEYWORD_USE_JOY_STICK = "USE_JOY_STICK";
 		public const string KEYWORD_USE_NOUSE = "NOUSE";
@@ -60,12 +60,12 @@ namespace GhostControllerW_converter {
 		public const string KEYWORD_INPUT_JOY_NONE = "JOY_NONE";
 
 		// ｷｰ番号定義
-		public const int KEYNUM_BUTTON_A = 0;
 		/// <summary>
 		/// Input numbers. Each one is the second index of the temp_ arrays and the slot order
 		/// inside the file. They must stay 0..22 with no gaps, because loops run from 0 to
 		/// KEYNUM_ALL_INPUTS_OF_CLACON.
 		/// </summary>
+		public const int KEYNUM_BUTTON_A = 0;
 		public const int KEYNUM_BUTTON_B = 1;
 		public const int KEYNUM_BUTTON_X = 2;
 		public const int KEYNUM_BUTTON_Y = 3;
